@@ -14,6 +14,84 @@ namespace AspxFormsGenMVC3
         #region Variables
 
         /// <summary>
+        /// Connection settings, output folders and language of the current run
+        /// </summary>
+        private string _connectionString;
+        private string _path;
+        private string _pathAndWebDirectory;
+        private string _appFilesDirectory;
+        private CodeGenAPI.Enum.Language _language;
+        private string _fileExtension;
+        private DatabaseObjectToGenerateFrom _generateFrom;
+        private TargetFramework _targetFramework = TargetFramework.dotNet2;
+
+        /// <summary>
+        /// Tables or views read from the database, and the ones code is generated for
+        /// </summary>
+        private DataSet _dsAllTables;
+        private Tables _tables;
+        private Tables _selectedTables;
+        private List<string> _referencedTables;
+
+        /// <summary>
+        /// Views to generate
+        /// </summary>
+        private bool _isCheckedViewListCrudRedirect;
+        private bool _isCheckedViewAddRecord;
+        private bool _isCheckedViewUpdateRecord;
+        private bool _isCheckedViewRecordDetails;
+        private bool _isCheckedViewListReadOnly;
+        private bool _isCheckedViewListCrud;
+        private bool _isCheckedViewListGroupedBy;
+        private bool _isCheckedViewListTotals;
+        private bool _isCheckedViewListTotalsGroupedBy;
+        private bool _isCheckedViewListSearch;
+        private bool _isCheckedViewUnbound;
+        private List<string> _viewNameList;
+        private bool _isViewNameUnique = true;
+
+        /// <summary>
+        /// Files to overwrite
+        /// </summary>
+        private bool _isOverwriteLayoutPage;
+        private bool _isOverwriteDbaseFile;
+        private bool _isOverwriteWebConfig;
+        private bool _isOverwriteFunctionsFile;
+        private bool _isOverwriteSiteCss;
+
+        /// <summary>
+        /// State of the background worker
+        /// </summary>
+        private bool _isNoTableOrViewsFound;
+        private bool _isCancelled;
+        private bool _isUseStoredProc;
+        private string _spPrefix;
+        private string _spSuffix;
+        private string _selectedJQueryUITheme;
+        private int _progressCtr;
+        private string _progressText;
+
+        /// <summary>
+        /// Progress steps that Generate reports after its table loop, less the +1 of the progress
+        /// bar formula: Dbase, layout, web.config, functions, app files, project, project user,
+        /// solution, assembly info, repositories.config, CrudOperation, Global.asax, error view,
+        /// view start, home controller, home view, FieldType, Site.css, packages.config, settings,
+        /// resources, GeneratedCode.htm
+        /// </summary>
+        private int _thingsToProcessAfterFileGenerationCtr = 21;
+
+        /// <summary>
+        /// All tables or all views of the database, with their owner and type ('TABLE' or 'VIEW')
+        /// </summary>
+        private string _sqlGetAllTables = "SELECT TABLE_SCHEMA AS TABLE_OWNER, TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE' ORDER BY TABLE_SCHEMA, TABLE_NAME";
+        private string _sqlGetAllViews = "SELECT TABLE_SCHEMA AS TABLE_OWNER, TABLE_NAME, 'VIEW' AS TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'VIEW' ORDER BY TABLE_SCHEMA, TABLE_NAME";
+
+        /// <summary>
+        /// Letters, digits, dashes and underscores only
+        /// </summary>
+        private string _alphaNumericDashUnderscoreRegex = @"^[a-zA-Z0-9_-]+$";
+
+        /// <summary>
         /// Stored procedure prefix/suffix option (1 = none, 2 = prefix, 3 = suffix)
         /// </summary>
         private int _spPrefixSuffixIndex = 1;
