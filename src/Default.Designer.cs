@@ -912,7 +912,7 @@ namespace AspxFormsGenMVC3
             this.CbxOverwriteLayoutPage.Location = new System.Drawing.Point(10, 20);
             this.CbxOverwriteLayoutPage.Name = "CbxOverwriteLayoutPage";
             this.CbxOverwriteLayoutPage.TabIndex = 76;
-            this.CbxOverwriteLayoutPage.Text = "_Layout Page";
+            this.CbxOverwriteLayoutPage.Text = "Layout Page";
             this.CbxOverwriteLayoutPage.UseVisualStyleBackColor = true;
             this.CbxOverwriteLayoutPage.CheckedChanged += new System.EventHandler(this.CbxOverwriteMasterPage_CheckedChanged);
             // 

@@ -8,7 +8,6 @@ namespace AspxFormsGenMVC3.Tests
     using System.Diagnostics;
     using System.IO;
     using System.Linq;
-    using System.Threading.Tasks;
     using System.Windows.Forms;
 
     using Xunit;
@@ -245,8 +244,9 @@ namespace AspxFormsGenMVC3.Tests
                 driver.Get<Button>("BtnGenerateCode").PerformClick();
                 driver.Pump(() => driver.Get<Label>("LblProgress").Text.Contains("Generating code for"));
                 driver.Get<Button>("BtnCancel").PerformClick();
-                Task read = Task.Run(() => new StreamReader(new FileStream(pipe, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)).ReadToEnd());
-                if (!read.Wait(20000))
+                System.Threading.Thread read = new System.Threading.Thread(() => new StreamReader(new FileStream(pipe, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)).ReadToEnd());
+                read.Start();
+                if (!read.Join(20000))
                 {
                     // The worker never opened the pipe: open it here, so that the reader ends.
                     File.AppendAllText(pipe, string.Empty);
