@@ -290,6 +290,8 @@ namespace AspxFormsGenMVC3
                 _referencedTables = null;
                 _progressCtr = 0;
                 TabControl1.Enabled = true;
+                BtnClose.Enabled = true;
+                ControlBox = true;
             }
             else
                 e.Cancel = true; // Background process.

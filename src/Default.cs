@@ -81,10 +81,10 @@ namespace AspxFormsGenMVC3
         private int _thingsToProcessAfterFileGenerationCtr = 21;
 
         /// <summary>
-        /// All tables or all views of the database, with their owner and type ('TABLE' or 'VIEW')
+        /// All tables or all views of the connected database only, with their owner and type ('TABLE' or 'VIEW')
         /// </summary>
-        private string _sqlGetAllTables = "SELECT TABLE_SCHEMA AS TABLE_OWNER, TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE' ORDER BY TABLE_SCHEMA, TABLE_NAME";
-        private string _sqlGetAllViews = "SELECT TABLE_SCHEMA AS TABLE_OWNER, TABLE_NAME, 'VIEW' AS TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'VIEW' ORDER BY TABLE_SCHEMA, TABLE_NAME";
+        private string _sqlGetAllTables = "SELECT TABLE_SCHEMA AS TABLE_OWNER, TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_TYPE = 'BASE TABLE' ORDER BY TABLE_SCHEMA, TABLE_NAME";
+        private string _sqlGetAllViews = "SELECT TABLE_SCHEMA AS TABLE_OWNER, TABLE_NAME, 'VIEW' AS TABLE_TYPE FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_TYPE = 'VIEW' ORDER BY TABLE_SCHEMA, TABLE_NAME";
 
         /// <summary>
         /// Letters, digits, dashes and underscores only

@@ -32,10 +32,11 @@ FLUSH PRIVILEGES;
 CREATE DATABASE IF NOT EXISTS sampledb;
 CREATE USER IF NOT EXISTS 'sample'@'%' IDENTIFIED BY 'sample-password';
 GRANT ALL ON sampledb.* TO 'sample'@'%';
--- A database with no tables, with its own user.
+-- A database with no tables, with its own user, who can also read sampledb.
 CREATE DATABASE IF NOT EXISTS emptydb;
 CREATE USER IF NOT EXISTS 'empty'@'%' IDENTIFIED BY 'empty-password';
 GRANT ALL ON emptydb.* TO 'empty'@'%';
+GRANT SELECT ON sampledb.* TO 'empty'@'%';
 USE sampledb;
 CREATE TABLE IF NOT EXISTS customers (customer_id INT PRIMARY KEY AUTO_INCREMENT, name VARCHAR(50) NOT NULL, email VARCHAR(100));
 CREATE TABLE IF NOT EXISTS products (product_id INT PRIMARY KEY AUTO_INCREMENT, name VARCHAR(50) NOT NULL, price DECIMAL(10,2) NOT NULL);
@@ -49,4 +50,4 @@ CREATE OR REPLACE VIEW customer_orders AS
 SQL
 
 echo "Database Settings: Server 127.0.0.1,$port  Database sampledb  User Name sample  Password sample-password"
-echo "(a database with no tables: Database emptydb  User Name empty  Password empty-password)"
+echo "(a database with no tables: Database emptydb  User Name empty  Password empty-password; this user can also read sampledb)"

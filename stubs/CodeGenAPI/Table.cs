@@ -49,10 +49,11 @@ namespace CodeGenAPI
             Dictionary<string, object> parameters = new Dictionary<string, object> { { "@owner", OwnerOriginal }, { "@name", NameOriginal } };
             DataSet columns = dbase.GetDataSet("SELECT COLUMN_NAME, DATA_TYPE FROM INFORMATION_SCHEMA.COLUMNS " +
                                                "WHERE TABLE_SCHEMA = @owner AND TABLE_NAME = @name ORDER BY ORDINAL_POSITION", parameters);
-            DataSet keys = dbase.GetDataSet("SELECT k.COLUMN_NAME, c.CONSTRAINT_TYPE FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS c " +
-                                            "JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE k ON k.CONSTRAINT_SCHEMA = c.CONSTRAINT_SCHEMA " +
-                                            "AND k.CONSTRAINT_NAME = c.CONSTRAINT_NAME AND k.TABLE_NAME = c.TABLE_NAME " +
-                                            "WHERE c.TABLE_SCHEMA = @owner AND c.TABLE_NAME = @name", parameters);
+            // MariaDB shows TABLE_CONSTRAINTS only to users with more than read rights, so the keys
+            // come from KEY_COLUMN_USAGE alone: its primary key is named PRIMARY.
+            DataSet keys = dbase.GetDataSet("SELECT COLUMN_NAME, IF(CONSTRAINT_NAME = 'PRIMARY', 'PRIMARY KEY', 'FOREIGN KEY') AS CONSTRAINT_TYPE " +
+                                            "FROM INFORMATION_SCHEMA.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = @owner AND TABLE_NAME = @name " +
+                                            "AND (CONSTRAINT_NAME = 'PRIMARY' OR REFERENCED_TABLE_NAME IS NOT NULL)", parameters);
 
             foreach (DataRow columnRow in columns.Tables[0].Rows)
             {

@@ -14,7 +14,7 @@ namespace AspxFormsGenMVC3.Tests
 
     public class DefaultTests
     {
-        private const string Generated = "AspxFormsGen MVC 3 Express: Models, Views, Controllers, View Models, Business Layer, and Data Layer code for all tables have been generated in ";
+        private static readonly string Generated = MySettings.AppTitle + ": Models, Views, Controllers, View Models, Business Layer, and Data Layer code for all tables have been generated in ";
 
         [Fact]
         public void StartShowsTheSplashThenDefaultAndEndsWhenDefaultCloses()
@@ -223,7 +223,7 @@ namespace AspxFormsGenMVC3.Tests
             {
                 driver.Fill("emptydb", "empty", "empty-password");
 
-                Assert.StartsWith("AspxFormsGen MVC 3 Express: No tables were found!  Please make sure you have tables in the emptydb database.", driver.Generate());
+                Assert.StartsWith(MySettings.AppTitle + ": No tables were found!  Please make sure you have tables in the emptydb database.", driver.Generate());
                 Assert.Single(driver.Messages);
                 AssertUsable(driver);
             }
@@ -255,7 +255,7 @@ namespace AspxFormsGenMVC3.Tests
 
                 driver.Pump(() => driver.Messages.Count > 0 && !driver.Get<Button>("BtnCancel").Enabled);
 
-                Assert.Equal("AspxFormsGen MVC 3 Express: Code generation was cancelled.", driver.Messages.Single());
+                Assert.Equal(MySettings.AppTitle + ": Code generation was cancelled.", driver.Messages.Single());
                 Assert.False(File.Exists(Path.Combine(driver.Output, "Shop", "Shop.sln")));
                 AssertUsable(driver);
             }
@@ -269,8 +269,8 @@ namespace AspxFormsGenMVC3.Tests
                 driver.Get<Button>("BtnAbout").PerformClick();
                 driver.Pump(() => driver.Messages.Count > 0);
 
-                Assert.StartsWith("AspxFormsGen MVC 3 Express: Product: AspxFormsGen MVC 3 Express", driver.Messages.Single());
-                Assert.EndsWith("AspxFormsGen MVC 3 Express have limited features.  Features not available on this version are disabled by default.", driver.Messages.Single());
+                Assert.StartsWith(MySettings.AppTitle + ": Product: " + MySettings.AppTitle, driver.Messages.Single());
+                Assert.EndsWith(MySettings.AppTitle + " have limited features.  Features not available on this version are disabled by default.", driver.Messages.Single());
             }
         }
 
