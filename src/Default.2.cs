@@ -223,16 +223,16 @@ namespace AspxFormsGenMVC3
                             return true;
                         }
 
-                        // A prefix or suffix is needed only for the option that is chosen. With
+                        // A valid prefix or suffix is needed only for the option that is chosen. With
                         // inline SQL, or with no prefix or suffix, both boxes may be empty.
                         if (this.RbtnUseStoredProc.Checked)
                         {
-                            if (this.RbtnSpPrefix.Checked && String.IsNullOrEmpty(this.TxtSpPrefix.Text.Trim()))
+                            if (this.RbtnSpPrefix.Checked && !Regex.IsMatch(this.TxtSpPrefix.Text.Trim(), this._alphaNumericDashUnderscoreRegex))
                             {
                                 return true;
                             }
 
-                            if (this.RbtnSpSuffix.Checked && String.IsNullOrEmpty(this.TxtSpSuffix.Text.Trim()))
+                            if (this.RbtnSpSuffix.Checked && !Regex.IsMatch(this.TxtSpSuffix.Text.Trim(), this._alphaNumericDashUnderscoreRegex))
                             {
                                 return true;
                             }
@@ -683,10 +683,14 @@ namespace AspxFormsGenMVC3
             Properties.Settings.Default.ShowPassword = this.CbxRememberPassword.Checked;
 
             // The password is written only when the remember checkbox is set; otherwise the stored
-            // value is left as it was.
+            // value is cleared.
             if (this.CbxRememberPassword.Checked)
             {
                Properties.Settings.Default.Password = this.TxtPassword.Text.Trim();
+            }
+            else
+            {
+               Properties.Settings.Default.Password = String.Empty;
             }
 
             // Code Settings Tab

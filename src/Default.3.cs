@@ -112,7 +112,9 @@ namespace AspxFormsGenMVC3
                 GetTablesOrViews(worker, e);
             else if (RbtnGenerateFromSelectedTables.Checked || RbtnGenerateFromSelectedViews.Checked)
                 GetSelectedTablesOrViews(worker, e);
-            Generate(worker, e);
+            // Generate is skipped once loading has shown the not-found message.
+            if (!_isNoTableOrViewsFound)
+                Generate(worker, e);
         }
 
         /// <summary>
@@ -140,7 +142,12 @@ namespace AspxFormsGenMVC3
                 progressBar.Value = progressBar.Maximum;
                 string errorFile = _path + "\\ErrorLog.txt";
                 string msg;
-                if (_isCancelled)
+                // An exception thrown in DoWork is shown instead of the success message.
+                if (e.Error != null)
+                {
+                    msg = e.Error.Message;
+                }
+                else if (_isCancelled)
                 {
                     msg = "Code generation was cancelled.";
                 }
@@ -329,10 +336,9 @@ namespace AspxFormsGenMVC3
                             // Not a table
                             if (table.PrimaryKeyCount == 0 || String.IsNullOrEmpty(table.Name))
                             {
-                                // This return leaves the whole loop at the first checked item that
-                                // has no primary key or no name. Items already added stay in
-                                // _tables.
-                                return;
+                                // A checked item with no primary key or no name is skipped, and
+                                // the loop goes on to the next one.
+                                continue;
                             }
                         }
                         if (_generateFrom == DatabaseObjectToGenerateFrom.Views && string.IsNullOrEmpty(table.Name))
@@ -449,7 +455,7 @@ namespace AspxFormsGenMVC3
                         ReportProgress("Generating Dbase helper file");
                         if (_language == Language.CSharp)
                             new DbaseFile(saveDbaseFile, TxtNamespace.Text.Trim(), TxtServer.Text.Trim(),
-                                TxtDatabase.Text.Trim(), TxtUserName.Text, TxtPassword.Text.Trim());
+                                TxtDatabase.Text.Trim(), TxtUserName.Text.Trim(), TxtPassword.Text.Trim());
                         else
                             new DbaseFileVB(saveDbaseFile, TxtNamespace.Text.Trim(), TxtServer.Text.Trim(),
                                 TxtDatabase.Text.Trim(), TxtUserName.Text.Trim(), TxtPassword.Text.Trim(),

@@ -372,6 +372,12 @@ namespace AspxFormsGenMVC3
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message, MySettings.AppTitle);
+                        // The form is given back to the user, as RunWorkerCompleted does.
+                        TabControl1.Enabled = true;
+                        BtnGenerateCode.Enabled = true;
+                        BtnCancel.Enabled = false;
+                        BtnClose.Enabled = true;
+                        ControlBox = true;
                         return;
                     }
                 }

@@ -217,6 +217,23 @@ namespace AspxFormsGenMVC3.Tests
         }
 
         [Fact]
+        public void AFailureDuringGenerationIsShownInsteadOfTheSuccessMessage()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Fill();
+                File.WriteAllText(driver.Output, "a file where the output folder should be");
+
+                string message = driver.Generate();
+                File.Delete(driver.Output);
+
+                Assert.DoesNotContain("have been generated", message);
+                Assert.Contains(driver.Output, message);
+                AssertUsable(driver);
+            }
+        }
+
+        [Fact]
         public void ADatabaseWithNoTablesSaysSoAndTheFormIsUsableAgain()
         {
             using (FormDriver driver = new FormDriver())
@@ -293,6 +310,10 @@ namespace AspxFormsGenMVC3.Tests
                 driver.Type("TxtPassword", "second-password");
                 driver.Get<Button>("BtnClose").PerformClick();
             }
+
+            // Nor is the first password left in the saved settings.
+            object settings = typeof(Default).Assembly.GetType("AspxFormsGenMVC3.Properties.Settings").GetProperty("Default").GetValue(null);
+            Assert.Equal(string.Empty, settings.GetType().GetProperty("Password").GetValue(settings));
 
             using (FormDriver driver = new FormDriver())
             {
