@@ -290,7 +290,7 @@ namespace AspxFormsGenMVC3
             this.ClbxViews.Name = "ClbxViews";
             this.ClbxViews.Size = new System.Drawing.Size(400, 349);
             this.ClbxViews.TabIndex = 11;
-            this.ClbxViews.SelectedIndexChanged += new System.EventHandler(this.CbxViews_SelectedIndexChanged);
+            this.ClbxViews.SelectedIndexChanged += new System.EventHandler(this.ClbxViews_SelectedIndexChanged);
             // 
             // BtnLoadViews
             // 
@@ -914,7 +914,7 @@ namespace AspxFormsGenMVC3
             this.CbxOverwriteLayoutPage.TabIndex = 76;
             this.CbxOverwriteLayoutPage.Text = "Layout Page";
             this.CbxOverwriteLayoutPage.UseVisualStyleBackColor = true;
-            this.CbxOverwriteLayoutPage.CheckedChanged += new System.EventHandler(this.CbxOverwriteMasterPage_CheckedChanged);
+            this.CbxOverwriteLayoutPage.CheckedChanged += new System.EventHandler(this.CbxOverwriteLayoutPage_CheckedChanged);
             // 
             // CbxOverwriteDbase
             // 
@@ -954,7 +954,7 @@ namespace AspxFormsGenMVC3
             this.CbxOverwriteSiteCss.TabIndex = 80;
             this.CbxOverwriteSiteCss.Text = "Site.css";
             this.CbxOverwriteSiteCss.UseVisualStyleBackColor = true;
-            this.CbxOverwriteSiteCss.CheckedChanged += new System.EventHandler(this.CbxOverwriteGloballCss_CheckedChanged);
+            this.CbxOverwriteSiteCss.CheckedChanged += new System.EventHandler(this.CbxOverwriteSiteCss_CheckedChanged);
             // 
             // CbxAutomaticallyOpenTab
             // 

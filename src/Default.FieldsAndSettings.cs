@@ -19,7 +19,7 @@ namespace AspxFormsGenMVC3
         /// ShowFieldErrors then lists all of them. Every value is trimmed first, so text made only
         /// of whitespace counts as empty.
         /// </summary>
-        private bool IsFieldsValid()
+        private bool IsAnyFieldInvalid()
         {
             if (!String.IsNullOrEmpty(this.TxtServer.Text.Trim()) && !String.IsNullOrEmpty(this.TxtDatabase.Text.Trim()) && !String.IsNullOrEmpty(this.TxtUserName.Text.Trim()) &&
                 !String.IsNullOrEmpty(this.TxtPassword.Text.Trim()) && !String.IsNullOrEmpty(this.TxtWebsiteName.Text.Trim()))
@@ -253,7 +253,7 @@ namespace AspxFormsGenMVC3
         /// </summary>
         private void ShowFieldErrors()
         {
-            // Unlike IsFieldsValid, this method collects every problem into one message instead of
+            // Unlike IsAnyFieldInvalid, this method collects every problem into one message instead of
             // stopping at the first, so each check stands on its own.
             string errorMessage = "At least one required field is blank, or names are not unique, or names are not alphanumeric.  Please go to the Database Settings, Code Settings, UI Settings, or App Settings tab to correct the following errors." + Environment.NewLine;
 
@@ -284,7 +284,7 @@ namespace AspxFormsGenMVC3
                 errorMessage += Environment.NewLine + "- Web Application Name is required.";
             }
 
-            // The namespace is required only for C#, which matches IsFieldsValid.
+            // The namespace is required only for C#, which matches IsAnyFieldInvalid.
             if (String.IsNullOrEmpty(this.TxtNamespace.Text.Trim()) && this._language == Enum.Language.CSharp)
             {
                 errorMessage += Environment.NewLine + "- Namespace is required.";
@@ -410,7 +410,7 @@ namespace AspxFormsGenMVC3
                         errorMessage += Environment.NewLine + "- Name for Unbound View is required.";
                     }
 
-                    // The flag is set by IsFieldsValid; this method does not recompute uniqueness.
+                    // The flag is set by IsAnyFieldInvalid; this method does not recompute uniqueness.
                     if (!this._isViewNameUnique)
                     {
                         errorMessage += Environment.NewLine + "- View names must be unique under UI Settings.";
@@ -536,9 +536,9 @@ namespace AspxFormsGenMVC3
             // Get App Files Directory
             this._appFilesDirectory = this.TxtAppFilesDirectory.Text.Trim();
 
-            // _appFilesDirectory is set just above because both IsFieldsValid and ShowFieldErrors
+            // _appFilesDirectory is set just above because both IsAnyFieldInvalid and ShowFieldErrors
             // read it.
-            if (!this.IsFieldsValid())
+            if (!this.IsAnyFieldInvalid())
             {
                 // CanConnectionToDatabase also stores _connectionString, which the Dbase below
                 // uses, so it must run first.

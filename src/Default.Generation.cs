@@ -206,7 +206,6 @@ namespace AspxFormsGenMVC3
 
         private void GetTablesOrViews(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            // 1 - Tables
             if (_dsAllTables != null)
             {
                 _tables = new Tables();
@@ -314,7 +313,7 @@ namespace AspxFormsGenMVC3
                 CheckedListBox clbx = ClbxTables;
                 if (_generateFrom == DatabaseObjectToGenerateFrom.Views)
                     clbx = ClbxViews;
-                foreach (var clbxtem in clbx.CheckedItems)
+                foreach (var checkedItem in clbx.CheckedItems)
                 {
                     if (worker.CancellationPending)
                     {
@@ -328,7 +327,7 @@ namespace AspxFormsGenMVC3
                         // 'dbo.O''Brien'. Single() throws unless exactly one row matches the
                         // owner.name text.
                         DataRow dr = _dsAllTables.Tables[0].Select("TABLE_OWNER + '.' + TABLE_NAME = '" +
-                                                                   clbxtem.ToString().Replace("'", "''") + "'").Single();
+                                                                   checkedItem.ToString().Replace("'", "''") + "'").Single();
                         var table = new Table(dr, _connectionString, _targetFramework, _language,
                             TxtDirectory.Text.Trim(), true);
                         if (_generateFrom == DatabaseObjectToGenerateFrom.Tables)
@@ -416,9 +415,9 @@ namespace AspxFormsGenMVC3
                                                MyConstants.WordFunctions + _fileExtension;
                     // The project file name is the website name + _fileExtension + "proj". For
                     // example, Shop with ".cs" gives Shop.csproj.
-                    string pathAndFileNameVbProj = _pathAndWebDirectory + @"\" + TxtWebsiteName.Text.Trim() +
+                    string pathAndFileNameProj = _pathAndWebDirectory + @"\" + TxtWebsiteName.Text.Trim() +
                                                    _fileExtension + "proj";
-                    string pathAndFileNameVbProjUser = _pathAndWebDirectory + @"\" + TxtWebsiteName.Text.Trim() +
+                    string pathAndFileNameProjUser = _pathAndWebDirectory + @"\" + TxtWebsiteName.Text.Trim() +
                                                        _fileExtension + "proj.user";
                     string pathAndFileNameSln = _path + "\\" +
                                                 TxtWebsiteName.Text.Trim() + MyConstants.WordDotSln;
@@ -506,13 +505,13 @@ namespace AspxFormsGenMVC3
                     ReportProgress("Generating " + TxtWebsiteName.Text.Trim() + _fileExtension + "proj Project File");
                     // The project file gets the same tables, view options and view names as the
                     // Home index view, so the files it lists match the views that were generated.
-                    new MvcProjectFile(_selectedTables, pathAndFileNameVbProj, _language,
+                    new MvcProjectFile(_selectedTables, pathAndFileNameProj, _language,
                         TxtWebsiteName.Text.Trim(), projectGuid, _generateFrom, MySettings.AppVersion,
                         _isUseStoredProc, isCheckedView, viewNames);
 
                     ReportProgress("Generating " + TxtWebsiteName.Text.Trim() + _fileExtension +
                                    "proj.user Project File");
-                    new MvcProjectUserFile(pathAndFileNameVbProjUser);
+                    new MvcProjectUserFile(pathAndFileNameProjUser);
 
                     //* Solution
                     ReportProgress("Generating Solution");

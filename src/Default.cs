@@ -172,13 +172,12 @@ namespace AspxFormsGenMVC3
             // Theme
             this.GbxThemes.Enabled = false;
 
-            string exclamationIconPath = "C:\\Program Files (x86)\\Vellato.Com\\AspxFormsGen MVC 3 Express\\AppFiles\\";
             // When no application directory is saved, or the saved one names the professional plus
             // folder, the app files box falls back to the fixed Express install path. That path
             // ends in a backslash, as paths from the browse button do.
             if (string.IsNullOrEmpty(AspxFormsGenMVC3.Properties.Settings.Default.ApplicationDirectory) || AspxFormsGenMVC3.Properties.Settings.Default.ApplicationDirectory.ToLower().Contains("aspxformsgen mvc 3 professional plus"))
             {
-                this.TxtAppFilesDirectory.Text = exclamationIconPath;
+                this.TxtAppFilesDirectory.Text = "C:\\Program Files (x86)\\Vellato.Com\\AspxFormsGen MVC 3 Express\\AppFiles\\";
             }
 
             // Views Checkboxes
@@ -294,10 +293,10 @@ namespace AspxFormsGenMVC3
             this.AssignVariablesBeforeChecking4BlankFields();
             _appFilesDirectory = TxtAppFilesDirectory.Text.Trim();
 
-            // Generation goes on only when IsFieldsValid returns false; a true result goes to
+            // Generation goes on only when IsAnyFieldInvalid returns false; a true result goes to
             // ShowFieldErrors instead. AssignVariablesBeforeChecking4BlankFields runs first, so
             // the stored view flags and names match the current boxes by the time of this check.
-            if (!this.IsFieldsValid())
+            if (!this.IsAnyFieldInvalid())
             {
                 if (this.CanConnectionToDatabase())
                 {
@@ -597,11 +596,11 @@ namespace AspxFormsGenMVC3
             {
                 // ClbxTables is the default list; ClbxViews is used only when the selected-views
                 // option is checked.
-                CheckedListBox clbxView = ClbxTables;
+                CheckedListBox clbx = ClbxTables;
                 
                 if (RbtnGenerateFromSelectedViews.Checked)
                 {
-                    clbxView = ClbxViews;
+                    clbx = ClbxViews;
                 }
 
                 if (_dsAllTables != null)
@@ -610,11 +609,11 @@ namespace AspxFormsGenMVC3
                     {
                         // This maximum counts the checked items, not all loaded ones. For example,
                         // 4 checked views with a counter of 3 give 4*2+1+3 = 12.
-                        if (clbxView.Items.Count > 0)
+                        if (clbx.Items.Count > 0)
                         {
                             // x 2 +1 +_thingsToProcessAfterFileGenerationCtr
                             // where x is the number of selected tables
-                            progressBar.Maximum = (clbxView.CheckedItems.Count * 2) + 1 + _thingsToProcessAfterFileGenerationCtr;
+                            progressBar.Maximum = (clbx.CheckedItems.Count * 2) + 1 + _thingsToProcessAfterFileGenerationCtr;
                             this.BackgroundWorker1.RunWorkerAsync();
                         }
                     }
@@ -784,7 +783,7 @@ namespace AspxFormsGenMVC3
         /// </summary>
         /// <param name="sender">The object that triggered the event.</param>
         /// <param name="e">Event arguments.</param>
-        private void CbxOverwriteMasterPage_CheckedChanged(object sender, EventArgs e)
+        private void CbxOverwriteLayoutPage_CheckedChanged(object sender, EventArgs e)
         {
             _isOverwriteLayoutPage = CbxOverwriteLayoutPage.Checked;
         }
@@ -824,7 +823,7 @@ namespace AspxFormsGenMVC3
         /// </summary>
         /// <param name="sender">The object that triggered the event.</param>
         /// <param name="e">Event arguments.</param>
-        private void CbxOverwriteGloballCss_CheckedChanged(object sender, EventArgs e)
+        private void CbxOverwriteSiteCss_CheckedChanged(object sender, EventArgs e)
         {
             _isOverwriteSiteCss = CbxOverwriteSiteCss.Checked;
         }
@@ -1407,7 +1406,7 @@ namespace AspxFormsGenMVC3
             this.BtnGenerateCode.Enabled = false;
         }
 
-        private void CbxViews_SelectedIndexChanged(object sender, EventArgs e)
+        private void ClbxViews_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Same rule as the tables list: Enter loads views while nothing is checked and
             // generates once something is.
