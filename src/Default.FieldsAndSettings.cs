@@ -26,7 +26,7 @@ namespace AspxFormsGenMVC3
             {
                 // The namespace may be blank only when the language is Visual Basic; for C# it is
                 // required.
-                if (!String.IsNullOrEmpty(this.TxtNamespace.Text.Trim()) || this._language == Enum.Language.VisualBasic)
+                if (!String.IsNullOrEmpty(this.TxtNamespace.Text.Trim()) || this._language == Enum.Language.VBNet)
                 {
                     // If any of these nested required-field conditions fails, control falls
                     // through to the final return true.

@@ -236,13 +236,13 @@ namespace AspxFormsGenMVC3
                                     true);
                                 // In table mode, a table without a primary key or without a name
                                 // is never generated.
-                                if (_generateFrom == DatabaseObjectToGenerateFrom.Tables &&
+                                if (_generateFrom == DatabaseObjectToGenerateFrom.Table &&
                                     (table.PrimaryKeyCount == 0 || String.IsNullOrEmpty(table.Name)))
                                     continue; // Continue to the next table.
 
                                 // Views are not required to have a primary key; only an empty name
                                 // excludes them.
-                                if (_generateFrom == DatabaseObjectToGenerateFrom.Views && String.IsNullOrEmpty(table.Name))
+                                if (_generateFrom == DatabaseObjectToGenerateFrom.View && String.IsNullOrEmpty(table.Name))
                                     continue; // Continue to the next view.
 
                                 //At least two columns must exist in a table.  Otherwise, generator will fail.
@@ -275,7 +275,7 @@ namespace AspxFormsGenMVC3
         private void ShowNoTableOrViewFoundError(DoWorkEventArgs e)
         {
             _isNoTableOrViewsFound = true;
-            if (_generateFrom == DatabaseObjectToGenerateFrom.Tables)
+            if (_generateFrom == DatabaseObjectToGenerateFrom.Table)
                 MessageBox.Show(
                     "No tables were found!  Please make sure you have tables in the " + TxtDatabase.Text.Trim() +
                     " database.  Also make sure that your table(s) have Primary Keys.", MySettings.AppTitle);
@@ -311,7 +311,7 @@ namespace AspxFormsGenMVC3
                 // Selected tables are read from ClbxTables by default. View mode switches to
                 // ClbxViews.
                 CheckedListBox clbx = ClbxTables;
-                if (_generateFrom == DatabaseObjectToGenerateFrom.Views)
+                if (_generateFrom == DatabaseObjectToGenerateFrom.View)
                     clbx = ClbxViews;
                 foreach (var checkedItem in clbx.CheckedItems)
                 {
@@ -330,7 +330,7 @@ namespace AspxFormsGenMVC3
                                                                    checkedItem.ToString().Replace("'", "''") + "'").Single();
                         var table = new Table(dr, _connectionString, _targetFramework, _language,
                             TxtDirectory.Text.Trim(), true);
-                        if (_generateFrom == DatabaseObjectToGenerateFrom.Tables)
+                        if (_generateFrom == DatabaseObjectToGenerateFrom.Table)
                         {
                             // Not a table
                             if (table.PrimaryKeyCount == 0 || String.IsNullOrEmpty(table.Name))
@@ -340,7 +340,7 @@ namespace AspxFormsGenMVC3
                                 continue;
                             }
                         }
-                        if (_generateFrom == DatabaseObjectToGenerateFrom.Views && string.IsNullOrEmpty(table.Name))
+                        if (_generateFrom == DatabaseObjectToGenerateFrom.View && string.IsNullOrEmpty(table.Name))
                             return; // No views were found in the database.
                         //At least two columns must exist in a table.  Otherwise, generator will fail.
                         if (table.Columns.Count > 1)
@@ -443,7 +443,7 @@ namespace AspxFormsGenMVC3
                     ViewNames viewNames = GetViewNames();
 
                     // For VB, AssemblyInfo goes under "My Project" instead of "Properties".
-                    if (_language == Language.VB)
+                    if (_language == Language.VBNet)
                         assemblyInfoFile = (_pathAndWebDirectory + "\\My Project" + "\\" +
                                                     MyConstants.WordAssemblyInfo + _fileExtension);
 
@@ -582,7 +582,7 @@ namespace AspxFormsGenMVC3
                     new PackagesConfig(packagesConfigPathAndFileName);
 
                     //* My Project Settings.designer 
-                    if(_language == Language.VB)
+                    if(_language == Language.VBNet)
                     {
                         ReportProgress("Generating Settings file");
                             new SettingsDesignerFile(settingsDesignerFile, TxtWebsiteName.Text.Trim());
@@ -591,7 +591,7 @@ namespace AspxFormsGenMVC3
                         ReportProgress("Skipping Settings file");
 
                     //* My Project Resources.designer
-                    if(_language == Language.VB)
+                    if(_language == Language.VBNet)
                     {
                         ReportProgress("Generating Resources file");
                         new ResourcesDesignerFile(resourcesDesignerFile, TxtWebsiteName.Text.Trim());

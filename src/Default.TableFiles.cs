@@ -108,7 +108,7 @@ namespace AspxFormsGenMVC3
 
 			#region C#
 
-			if (_language == CodeGenAPI.Enum.Language.CS)
+			if (_language == CodeGenAPI.Enum.Language.CSharp)
 			{
 				new DataLayerBase(table, tables, _referencedTables, theNamespace, path, framework, _isUseStoredProc
 					, _spPrefixSuffixIndex, _spPrefix, _spSuffix, _generateFrom, MySettings.AppVersion);
@@ -121,10 +121,10 @@ namespace AspxFormsGenMVC3
 
 				new CodeExample(table, tables, _referencedTables, theNamespace, path, framework, false, _connectionString, _generateFrom);
 
-				// Express (version1) generates neither stored procedures nor dynamic SQL. This
+				// Express generates neither stored procedures nor dynamic SQL. This
 				// choice reads the radio button, while the other generators receive
 				// _isUseStoredProc.
-				if (MySettings.AppVersion != ApplicationVersion.version1)
+				if (MySettings.AppVersion != ApplicationVersion.Express)
 				{
 					if (RbtnUseStoredProc.Checked)
 					{
@@ -174,7 +174,7 @@ namespace AspxFormsGenMVC3
 				new CodeExampleVB(table, tables, _referencedTables, theNamespace, path, framework, false, _connectionString, _generateFrom
 					, ApplicationType.WebsiteMVC, TxtWebsiteName.Text.Trim());
 
-				if (MySettings.AppVersion != ApplicationVersion.version1)
+				if (MySettings.AppVersion != ApplicationVersion.Express)
 				{
 					if (RbtnUseStoredProc.Checked)
 					{
@@ -203,13 +203,13 @@ namespace AspxFormsGenMVC3
 			#endregion
 
 			#region generate views
-			if (_language == CodeGenAPI.Enum.Language.CS)
+			if (_language == CodeGenAPI.Enum.Language.CSharp)
 			{
 				// Views from the option flags are made only when generating from views, the table
 				// has more than key columns, and the edition is not express.
 				if (_generateFrom == DatabaseObjectToGenerateFrom.View 
 					&& !table.IsContainsPrimaryAndForeignKeyColumnsOnly
-					&& MySettings.AppVersion != ApplicationVersion.version1)
+					&& MySettings.AppVersion != ApplicationVersion.Express)
 				{
 					if (isCheckedWebFormAssignMent.RecordDetails == true)
 					{
@@ -298,7 +298,7 @@ namespace AspxFormsGenMVC3
 
 				// Express always gets the unbound add/edit partial, with no option needed to turn
 				// it on.
-				if (MySettings.AppVersion == ApplicationVersion.version1 && !table.IsContainsPrimaryAndForeignKeyColumnsOnly)
+				if (MySettings.AppVersion == ApplicationVersion.Express && !table.IsContainsPrimaryAndForeignKeyColumnsOnly)
 				{
 					new AddEditPartialView(table, tables, _pathAndWebDirectory, TxtWebsiteName.Text.Trim(), AppendAddEditRecordContentType.UnboundWithSearchOptions
 						, TxtUnbound.Text.Trim(), MySettings.AppVersion);
@@ -313,7 +313,7 @@ namespace AspxFormsGenMVC3
 				// both.
 				if (_generateFrom == DatabaseObjectToGenerateFrom.View 
 					&& !table.IsContainsPrimaryAndForeignKeyColumnsOnly
-					&& MySettings.AppVersion != ApplicationVersion.version1)
+					&& MySettings.AppVersion != ApplicationVersion.Express)
 				{
 					if (isCheckedWebFormAssignMent.RecordDetails == true)
 					{
@@ -391,7 +391,7 @@ namespace AspxFormsGenMVC3
 						, TxtListReadOnly.Text.Trim(), ApplicationVersion.version3);
 				}
 
-				if (MySettings.AppVersion == ApplicationVersion.version1 && !table.IsContainsPrimaryAndForeignKeyColumnsOnly)
+				if (MySettings.AppVersion == ApplicationVersion.Express && !table.IsContainsPrimaryAndForeignKeyColumnsOnly)
 				{
 					new AddEditPartialViewVB(table, tables, _pathAndWebDirectory, TxtWebsiteName.Text.Trim(), AppendAddEditRecordContentType.UnboundWithSearchOptions
 						, TxtUnbound.Text.Trim(), MySettings.AppVersion);

@@ -123,7 +123,7 @@ namespace AspxFormsGenMVC3
         private void Default_Load(object sender, EventArgs e)
         {
             // Activation is checked for every edition except Express.
-            if (MySettings.AppVersion != ApplicationVersion.ExpressEdition)
+            if (MySettings.AppVersion != ApplicationVersion.Express)
             {
                 CheckActivation.Run();
             }
@@ -134,7 +134,7 @@ namespace AspxFormsGenMVC3
             // Saved settings load first and SetExpressSettings runs after, so the Express state
             // overrides whatever was saved.
             this.GetSavedApplicationSettings();
-            if (MySettings.AppVersion == ApplicationVersion.ExpressEdition)
+            if (MySettings.AppVersion == ApplicationVersion.Express)
             {
                 this.SetExpressSettings();
             }
@@ -263,7 +263,7 @@ namespace AspxFormsGenMVC3
                              " generates a 3-tier, layered web application code structure in either C# or VB.NET compatible with the .NET frameworks 4.0";
 
             // The Express edition adds a line saying its features are limited.
-            if (MySettings.AppVersion == ApplicationVersion.ExpressEdition)
+            if (MySettings.AppVersion == ApplicationVersion.Express)
             {
                 message = message + "\r\n\r\n" + MySettings.AppTitle +
                           " have limited features.  Features not available on this version are disabled by default.";
@@ -307,7 +307,7 @@ namespace AspxFormsGenMVC3
 
                     // Express disables GbxOverwriteFiles, so its boxes are ignored and every
                     // overwrite flag is forced on.
-                    if (MySettings.AppVersion == ApplicationVersion.ExpressEdition)
+                    if (MySettings.AppVersion == ApplicationVersion.Express)
                     {
                         _isOverwriteLayoutPage = true;
                         _isOverwriteDbaseFile = true;
@@ -851,7 +851,7 @@ namespace AspxFormsGenMVC3
                 this.EnableUISettingsForTables();
 
                 // Express never re-enables this group here.
-                if (!GbxWebFormsToGenerate.Enabled && MySettings.AppVersion != ApplicationVersion.ExpressEdition)
+                if (!GbxWebFormsToGenerate.Enabled && MySettings.AppVersion != ApplicationVersion.Express)
                 {
                     GbxWebFormsToGenerate.Enabled = true;
                 }
@@ -1009,7 +1009,7 @@ namespace AspxFormsGenMVC3
 
                 this.EnableUISettingsForTables();
 
-                if (!GbxWebFormsToGenerate.Enabled && MySettings.AppVersion != ApplicationVersion.ExpressEdition)
+                if (!GbxWebFormsToGenerate.Enabled && MySettings.AppVersion != ApplicationVersion.Express)
                 {
                     GbxWebFormsToGenerate.Enabled = true;
                 }

@@ -14,7 +14,7 @@ namespace AspxFormsGenMVC3
 		/// Because this is const, every edition check in Default is fixed when the program is
 		/// built.
 		/// </summary>
-		private const ApplicationVersion _appVersion = ApplicationVersion.version1;
+		private const ApplicationVersion _appVersion = ApplicationVersion.Express;
 		private const bool _isTesting = false;
 		private const bool _isCreateStoredProcInDbase = true;
 

@@ -27,7 +27,7 @@ namespace CodeGenAPI
 
         internal static bool IsVb(Enum.Language language)
         {
-            return language == Enum.Language.VB;
+            return language == Enum.Language.VBNet;
         }
 
         internal static string Ext(bool isVb)

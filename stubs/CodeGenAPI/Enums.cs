@@ -1,22 +1,17 @@
-// Stand-in for the enumerations of the code-generation library CodeGenAPI. Where the program
-// calls one value by several names, each name has the same value.
+// Stand-in for the enumerations of the code-generation library CodeGenAPI.
 namespace CodeGenAPI
 {
     public enum ApplicationVersion
     {
-        version1 = 1,
-        version3 = 3,
-        Express = version1,
-        ExpressEdition = version1
+        Express = 1,
+        version3 = 3
     }
 
     public enum DatabaseObjectToGenerateFrom
     {
         Table,
         View,
-        StoredProcedure,
-        Tables = Table,
-        Views = View
+        StoredProcedure
     }
 
     public enum ApplicationType
@@ -53,9 +48,6 @@ namespace CodeGenAPI.Enum
     public enum Language
     {
         CSharp,
-        VBNet,
-        CS = CSharp,
-        VB = VBNet,
-        VisualBasic = VBNet
+        VBNet
     }
 }
