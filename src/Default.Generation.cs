@@ -448,7 +448,7 @@ namespace AspxFormsGenMVC3
                                                     MyConstants.WordAssemblyInfo + _fileExtension);
 
                     //* DbaseFile - For related table lookup and display related field values
-                    if (!(File.Exists(saveDbaseFile) && File.Exists(saveDbaseFile) && !_isOverwriteDbaseFile) &&
+                    if (!(File.Exists(saveDbaseFile) && !_isOverwriteDbaseFile) &&
                         MySettings.AppVersion != ApplicationVersion.Express)
                     {
                         ReportProgress("Generating Dbase helper file");
@@ -464,7 +464,7 @@ namespace AspxFormsGenMVC3
                         ReportProgress("Skipping Dbase helper file");
 
                     //* LayoutPageFile
-                    if (!(File.Exists(saveLayoutPageFile) && File.Exists(saveLayoutPageFile) && !_isOverwriteLayoutPage))
+                    if (!(File.Exists(saveLayoutPageFile) && !_isOverwriteLayoutPage))
                     {
                         ReportProgress("Generating Layout View");
                         new LayoutFile(_pathAndWebDirectory + "\\Views\\Shared\\", _language,
@@ -474,7 +474,7 @@ namespace AspxFormsGenMVC3
                         ReportProgress("Skipping Layout View");
 
                     //* web.config
-                    if (!(File.Exists(saveWebConfigFile) && File.Exists(saveWebConfigFile) && !_isOverwriteWebConfig))
+                    if (!(File.Exists(saveWebConfigFile) && !_isOverwriteWebConfig))
                     {
                         ReportProgress("Generating web.config file");
                         new MvcWebConfig(_pathAndWebDirectory + "\\", _language);
@@ -483,7 +483,7 @@ namespace AspxFormsGenMVC3
                         ReportProgress("Skipping web.config file");
 
                     //* FunctionsFile
-                    if (!(File.Exists(saveFunctionsFile) && File.Exists(saveFunctionsFile) && !_isOverwriteFunctionsFile)
+                    if (!(File.Exists(saveFunctionsFile) && !_isOverwriteFunctionsFile)
                         && MySettings.AppVersion != ApplicationVersion.Express)
                     {
                         ReportProgress("Generating Functions" + _fileExtension + " file");
@@ -569,7 +569,7 @@ namespace AspxFormsGenMVC3
                         ReportProgress("Skipping FieldType file");
 
                     //* Site.css
-                    if (!(File.Exists(siteCss) && File.Exists(siteCss) && !_isOverwriteSiteCss))
+                    if (!(File.Exists(siteCss) && !_isOverwriteSiteCss))
                     {
                         ReportProgress("Generating Site.css file");
                             new SiteCss(siteCss);

@@ -211,7 +211,7 @@ namespace AspxFormsGenMVC3
 					&& !table.IsContainsPrimaryAndForeignKeyColumnsOnly
 					&& MySettings.AppVersion != ApplicationVersion.Express)
 				{
-					if (isCheckedWebFormAssignMent.RecordDetails == true)
+					if (isCheckedWebFormAssignMent.RecordDetails)
 					{
 						new DetailsView(table, tables, _pathAndWebDirectory, TxtWebsiteName.Text.Trim(), TxtDetails.Text.Trim(), MySettings.AppVersion);
 					}
@@ -315,7 +315,7 @@ namespace AspxFormsGenMVC3
 					&& !table.IsContainsPrimaryAndForeignKeyColumnsOnly
 					&& MySettings.AppVersion != ApplicationVersion.Express)
 				{
-					if (isCheckedWebFormAssignMent.RecordDetails == true)
+					if (isCheckedWebFormAssignMent.RecordDetails)
 					{
 						new DetailsViewVB(table, tables, _pathAndWebDirectory, TxtWebsiteName.Text.Trim(), TxtDetails.Text.Trim(), MySettings.AppVersion);
 					}
